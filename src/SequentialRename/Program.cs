@@ -20,7 +20,7 @@ class Program {
                     string new_filename = filename;
                     while (new_filename.Contains('_')) { new_filename = new_filename.Replace('_',' '); }
                     new_filename = char.ToUpper(new_filename.ElementAt(0)) + new_filename.Substring(1);
-                    File.Move(file, Path.GetDirectoryName(file) + "\\" + new_filename);
+                    File.Move(file, Path.Combine(Path.GetDirectoryName(file), new_filename));
                 }
                 catch (Exception)
                 {
