@@ -16,8 +16,7 @@ class Program {
                 try
                 {
                     string file = args[i];
-                    string filename = Path.GetFileName(file).ToLower();
-                    string new_filename = filename;
+                    string new_filename = Path.GetFileName(file).ToLower();
                     while (new_filename.Contains('_')) { new_filename = new_filename.Replace('_',' '); }
                     new_filename = char.ToUpper(new_filename.ElementAt(0)) + new_filename.Substring(1);
                     File.Move(file, Path.Combine(Path.GetDirectoryName(file), new_filename));
